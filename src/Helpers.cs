@@ -312,4 +312,12 @@ namespace ImageResizing
 			return new SK_Image_Resizer.Properties.Settings();
 		}
 	}
+
+	internal static class WindowInitializer
+	{
+		internal static void Initialize(System.Windows.Markup.IComponentConnector window)
+		{
+			window.InitializeComponent();
+		}
+	}
 }

@@ -5,6 +5,12 @@ namespace ImageResizing
 		public ResizerApp()
 		{
 		}
+
+		[System.STAThread]
+		public static void Main()
+		{
+			new ResizerApp().Run(new MainWindow());
+		}
 	}
 
 	public sealed partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector
