@@ -220,6 +220,25 @@ namespace ImageResizing
 			this.ConvertImages();
 		}
 
+		private void buttonBrowse_Click(object sender, System.Windows.RoutedEventArgs e)
+		{
+			try
+			{
+				Microsoft.Win32.OpenFileDialog dialog = new Microsoft.Win32.OpenFileDialog();
+				dialog.Multiselect = true;
+				System.Nullable<bool> result = dialog.ShowDialog(this);
+				if (NullableBoolChecker.GetValueOrDefault(ref result))
+				{
+					this.selectedFiles = dialog.FileNames;
+					this.SourceTextBox.Text = string.Join("; ", this.selectedFiles);
+				}
+			}
+			catch (System.Exception exception)
+			{
+				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(32));
+			}
+		}
+
 		private void buttonConvert_Click(object sender, System.Windows.RoutedEventArgs e)
 		{
 			try
