@@ -201,8 +201,8 @@ namespace ImageResizing
 					}
 					else
 					{
-						pm = (int)ValueExtractor.Parse(TextBoxHelper.GetText(this.WidthTextBox));
-						nm = (int)ValueExtractor.Parse(TextBoxHelper.GetText(this.HeightTextBox));
+						pm = (int)ValueExtractor.Parse(TextBoxHelper.GetText(this.HeightTextBox));
+						nm = (int)ValueExtractor.Parse(TextBoxHelper.GetText(this.WidthTextBox));
 					}
 					this.SaveResized(bitmap, nm, pm, (int)SliderValueHelper.GetValue(this.QualitySlider), path);
 				}
