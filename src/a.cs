@@ -111,10 +111,13 @@ namespace ImageResizing
 				System.Drawing.Imaging.EncoderParameter encoderParameter1 = EncoderParameterFactory.Create(quality, qualityLevel);
 				EncoderParamsHelper.GetParams(encoderParameter)[EmbeddedResourceOne.GetInt(32)] = encoderParameter1;
 				ImageSaver.Save(bitmap, targetPath, imageCodecInfo, encoderParameter);
+				encoderParameter.Dispose();
+				bitmap.Dispose();
 			}
 			catch (System.Exception exception)
 			{
 				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(32));
+				throw;
 			}
 		}
 
@@ -205,8 +208,10 @@ namespace ImageResizing
 						nm = (int)ValueExtractor.Parse(TextBoxHelper.GetText(this.WidthTextBox));
 					}
 					this.SaveResized(bitmap, nm, pm, (int)SliderValueHelper.GetValue(this.QualitySlider), path);
+					bitmap.Dispose();
 				}
 				System.Diagnostics.Process process = ProcessLauncher.Start(EmbeddedResourceTwo.GetString(119), FileNameHelper.GetDirectoryName(this.selectedFiles[EmbeddedResourceOne.GetInt(132)]));
+				process?.Dispose();
 				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(144));
 			}
 			catch (System.Exception exception)
