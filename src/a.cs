@@ -83,47 +83,47 @@ namespace ImageResizing
 
 		public MainWindow()
 		{
-			WindowInitializer.Initialize(this);
+			this.InitializeComponent();
 		}
 
 		public void SaveResized(System.Drawing.Bitmap source, int maxWidth, int maxHeight, int qualityLevel, string targetPath)
 		{
 			try
 			{
-				int item = BitmapWidthHelper.GetWidth(source);
-				int item1 = BitmapHeightHelper.GetHeight(source);
+				int item = source.Width;
+				int item1 = source.Height;
 				float width = (float)maxWidth / (float)item;
 				float item2 = (float)maxHeight / (float)item1;
-				float single = ScaleHelper.Min(width, item2);
+				float single = System.Math.Min(width, item2);
 				int num = (int)((float)item * single);
 				int item3 = (int)((float)item1 * single);
-				System.Drawing.Bitmap bitmap = BitmapFactory.Create(num, item3, (System.Drawing.Imaging.PixelFormat)EmbeddedResourceOne.GetInt(4));
-				using (System.Drawing.Graphics graphic = GraphicsFactory.FromImage(bitmap))
+				System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(num, item3, (System.Drawing.Imaging.PixelFormat)EmbeddedResourceOne.GetInt(4));
+				using (System.Drawing.Graphics graphic = System.Drawing.Graphics.FromImage(bitmap))
 				{
-					GraphicsQualitySetter.SetCompositingQuality(graphic, (System.Drawing.Drawing2D.CompositingQuality)EmbeddedResourceOne.GetInt(8));
-					InterpolationSetter.SetInterpolationMode(graphic, (System.Drawing.Drawing2D.InterpolationMode)EmbeddedResourceOne.GetInt(12));
-					SmoothingSetter.SetSmoothingMode(graphic, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResourceOne.GetInt(16));
-					ImageDrawer.DrawImage(graphic, source, EmbeddedResourceOne.GetInt(20), EmbeddedResourceOne.GetInt(24), num, item3);
+					graphic.CompositingQuality = (System.Drawing.Drawing2D.CompositingQuality)EmbeddedResourceOne.GetInt(8);
+					graphic.InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)EmbeddedResourceOne.GetInt(12);
+					graphic.SmoothingMode = (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResourceOne.GetInt(16);
+					graphic.DrawImage(source, EmbeddedResourceOne.GetInt(20), EmbeddedResourceOne.GetInt(24), num, item3);
 				}
-				System.Drawing.Imaging.ImageCodecInfo imageCodecInfo = this.GetEncoder(ImageCodecFinder.GetImageFormat());
+				System.Drawing.Imaging.ImageCodecInfo imageCodecInfo = this.GetEncoder(System.Drawing.Imaging.ImageFormat.Jpeg);
 				System.Drawing.Imaging.Encoder quality = System.Drawing.Imaging.Encoder.Quality;
-				System.Drawing.Imaging.EncoderParameters encoderParameter = EncoderParamFactory.CreateParameters(EmbeddedResourceOne.GetInt(28));
-				System.Drawing.Imaging.EncoderParameter encoderParameter1 = EncoderParameterFactory.Create(quality, qualityLevel);
-				EncoderParamsHelper.GetParams(encoderParameter)[EmbeddedResourceOne.GetInt(32)] = encoderParameter1;
-				ImageSaver.Save(bitmap, targetPath, imageCodecInfo, encoderParameter);
+				System.Drawing.Imaging.EncoderParameters encoderParameter = new System.Drawing.Imaging.EncoderParameters(EmbeddedResourceOne.GetInt(28));
+				System.Drawing.Imaging.EncoderParameter encoderParameter1 = new System.Drawing.Imaging.EncoderParameter(quality, qualityLevel);
+				encoderParameter.Param[EmbeddedResourceOne.GetInt(32)] = encoderParameter1;
+				bitmap.Save(targetPath, imageCodecInfo, encoderParameter);
 				encoderParameter.Dispose();
 				bitmap.Dispose();
 			}
 			catch (System.Exception exception)
 			{
-				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(32));
+				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(32);
 				throw;
 			}
 		}
 
 		private System.Drawing.Imaging.ImageCodecInfo GetEncoder(System.Drawing.Imaging.ImageFormat format)
 		{
-			return System.Linq.Enumerable.SingleOrDefault<System.Drawing.Imaging.ImageCodecInfo>((System.Collections.Generic.IEnumerable<System.Drawing.Imaging.ImageCodecInfo>)CodecListProvider.GetImageEncoders(), new System.Func<System.Drawing.Imaging.ImageCodecInfo, bool>((System.Drawing.Imaging.ImageCodecInfo codec) => codec.FormatID == format.Guid));
+			return System.Linq.Enumerable.SingleOrDefault<System.Drawing.Imaging.ImageCodecInfo>((System.Collections.Generic.IEnumerable<System.Drawing.Imaging.ImageCodecInfo>)System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders(), new System.Func<System.Drawing.Imaging.ImageCodecInfo, bool>((System.Drawing.Imaging.ImageCodecInfo codec) => codec.FormatID == format.Guid));
 		}
 
 		private void ConvertImages()
@@ -132,61 +132,61 @@ namespace ImageResizing
 			{
 				for (int count = this.selectedFiles.Length, i = EmbeddedResourceOne.GetInt(52); count != 0 && i != count; i = i + EmbeddedResourceOne.GetInt(128))
 				{
-					string str = StringResolver.Resolve(this.selectedFiles[i]);
-					string str1 = PathExtensions.Append(ResourceNameHelper.GetBaseName(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(91));
-					string path = StringResolver.Resolve(FormatHelper.Format(FileNameHelper.GetDirectoryName(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(116), str1));
-					System.Drawing.Bitmap bitmap = BitmapLoader.Load(str);
-					System.Nullable<bool> collection = RadioHelper.GetIsChecked(this.PixelsRadio);
+					string str = System.IO.Path.GetFullPath(this.selectedFiles[i]);
+					string str1 = string.Concat(System.IO.Path.GetFileNameWithoutExtension(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(91));
+					string path = System.IO.Path.GetFullPath(string.Concat(System.IO.Path.GetDirectoryName(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(116), str1));
+					System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(str);
+					System.Nullable<bool> collection = this.PixelsRadio.IsChecked;
 					int pm;
 					int nm;
-					if (!NullableBoolChecker.GetValueOrDefault(ref collection))
+					if (!collection.GetValueOrDefault())
 					{
 						int num = EmbeddedResourceOne.GetInt(56);
-						if (ComboBoxHelper.GetSelectedIndex(this.PercentageComboBox) == 0)
+						if (this.PercentageComboBox.SelectedIndex == 0)
 						{
 							num = EmbeddedResourceOne.GetInt(60);
 						}
 						else
 						{
-							if (ComboBoxHelper.GetSelectedIndex(this.PercentageComboBox) == EmbeddedResourceOne.GetInt(64))
+							if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(64))
 							{
 								num = EmbeddedResourceOne.GetInt(68);
 							}
 							else
 							{
-								if (ComboBoxHelper.GetSelectedIndex(this.PercentageComboBox) == EmbeddedResourceOne.GetInt(72))
+								if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(72))
 								{
 									num = EmbeddedResourceOne.GetInt(76);
 								}
 								else
 								{
-									if (ComboBoxHelper.GetSelectedIndex(this.PercentageComboBox) == EmbeddedResourceOne.GetInt(80))
+									if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(80))
 									{
 										num = EmbeddedResourceOne.GetInt(84);
 									}
 									else
 									{
-										if (ComboBoxHelper.GetSelectedIndex(this.PercentageComboBox) == EmbeddedResourceOne.GetInt(88))
+										if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(88))
 										{
 											num = EmbeddedResourceOne.GetInt(92);
 										}
 										else
 										{
-											if (ComboBoxHelper.GetSelectedIndex(this.PercentageComboBox) == EmbeddedResourceOne.GetInt(96))
+											if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(96))
 											{
 												num = EmbeddedResourceOne.GetInt(100);
 											}
 											else
 											{
-												if (ComboBoxHelper.GetSelectedIndex(this.PercentageComboBox) == EmbeddedResourceOne.GetInt(104))
+												if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(104))
 												{
 													num = EmbeddedResourceOne.GetInt(108);
 												}
 												else
 												{
-													if (ComboBoxHelper.GetSelectedIndex(this.PercentageComboBox) == EmbeddedResourceOne.GetInt(112))
+													if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(112))
 													{
-														num = NumericParser.ParseInt(TextBoxHelper.GetText(this.CustomScaleTextBox));
+														num = int.Parse(this.CustomScaleTextBox.Text);
 													}
 													else
 													{
@@ -199,24 +199,24 @@ namespace ImageResizing
 								}
 							}
 						}
-						pm = BitmapHeightHelper.GetHeight(bitmap) * num / EmbeddedResourceOne.GetInt(120);
-						nm = BitmapWidthHelper.GetWidth(bitmap) * num / EmbeddedResourceOne.GetInt(124);
+						pm = bitmap.Height * num / EmbeddedResourceOne.GetInt(120);
+						nm = bitmap.Width * num / EmbeddedResourceOne.GetInt(124);
 					}
 					else
 					{
-						pm = (int)ValueExtractor.Parse(TextBoxHelper.GetText(this.HeightTextBox));
-						nm = (int)ValueExtractor.Parse(TextBoxHelper.GetText(this.WidthTextBox));
+						pm = (int)double.Parse(this.HeightTextBox.Text);
+						nm = (int)double.Parse(this.WidthTextBox.Text);
 					}
-					this.SaveResized(bitmap, nm, pm, (int)SliderValueHelper.GetValue(this.QualitySlider), path);
+					this.SaveResized(bitmap, nm, pm, (int)this.QualitySlider.Value, path);
 					bitmap.Dispose();
 				}
-				System.Diagnostics.Process process = ProcessLauncher.Start(EmbeddedResourceTwo.GetString(119), FileNameHelper.GetDirectoryName(this.selectedFiles[EmbeddedResourceOne.GetInt(132)]));
+				System.Diagnostics.Process process = System.Diagnostics.Process.Start(EmbeddedResourceTwo.GetString(119), System.IO.Path.GetDirectoryName(this.selectedFiles[EmbeddedResourceOne.GetInt(132)]));
 				process?.Dispose();
-				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(144));
+				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(144);
 			}
 			catch (System.Exception exception)
 			{
-				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(32));
+				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(32);
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace ImageResizing
 				Microsoft.Win32.OpenFileDialog dialog = new Microsoft.Win32.OpenFileDialog();
 				dialog.Multiselect = true;
 				System.Nullable<bool> result = dialog.ShowDialog(this);
-				if (NullableBoolChecker.GetValueOrDefault(ref result))
+				if (result.GetValueOrDefault())
 				{
 					this.selectedFiles = dialog.FileNames;
 					this.SourceTextBox.Text = string.Join("; ", this.selectedFiles);
@@ -240,7 +240,7 @@ namespace ImageResizing
 			}
 			catch (System.Exception exception)
 			{
-				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(32));
+				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(32);
 			}
 		}
 
@@ -248,12 +248,12 @@ namespace ImageResizing
 		{
 			try
 			{
-				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(155));
-				object obj = DispatcherInvoker.BeginInvoke(WindowHandleHelper.GetDispatcher(this), new System.Action(this.RunConversion), (System.Windows.Threading.DispatcherPriority)EmbeddedResourceOne.GetInt(136), new object[EmbeddedResourceOne.GetInt(140)]);
+				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(155);
+				object obj = this.Dispatcher.BeginInvoke(new System.Action(this.RunConversion), (System.Windows.Threading.DispatcherPriority)EmbeddedResourceOne.GetInt(136), new object[EmbeddedResourceOne.GetInt(140)]);
 			}
 			catch (System.Exception exception)
 			{
-				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(32));
+				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(32);
 			}
 		}
 
@@ -261,16 +261,16 @@ namespace ImageResizing
 		{
 			try
 			{
-				ControlEnabler.SetIsEnabled(this.WidthTextBox, EmbeddedResourceOne.GetInt(144) != 0);
-				ControlEnabler.SetIsEnabled(this.HeightTextBox, EmbeddedResourceOne.GetInt(148) != 0);
+				this.WidthTextBox.IsEnabled = EmbeddedResourceOne.GetInt(144) != 0;
+				this.HeightTextBox.IsEnabled = EmbeddedResourceOne.GetInt(148) != 0;
 				if ((object)this.PercentageComboBox != null)
 				{
-					ControlEnabler.SetIsEnabled(this.PercentageComboBox, EmbeddedResourceOne.GetInt(152) != 0);
+					this.PercentageComboBox.IsEnabled = EmbeddedResourceOne.GetInt(152) != 0;
 				}
 			}
 			catch (System.Exception exception)
 			{
-				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(32));
+				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(32);
 			}
 		}
 
@@ -278,16 +278,16 @@ namespace ImageResizing
 		{
 			try
 			{
-				ControlEnabler.SetIsEnabled(this.WidthTextBox, EmbeddedResourceOne.GetInt(156) != 0);
-				ControlEnabler.SetIsEnabled(this.HeightTextBox, EmbeddedResourceOne.GetInt(160) != 0);
+				this.WidthTextBox.IsEnabled = EmbeddedResourceOne.GetInt(156) != 0;
+				this.HeightTextBox.IsEnabled = EmbeddedResourceOne.GetInt(160) != 0;
 				if ((object)this.PercentageComboBox != null)
 				{
-					ControlEnabler.SetIsEnabled(this.PercentageComboBox, EmbeddedResourceOne.GetInt(164) != 0);
+					this.PercentageComboBox.IsEnabled = EmbeddedResourceOne.GetInt(164) != 0;
 				}
 			}
 			catch (System.Exception exception)
 			{
-				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(32));
+				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(32);
 			}
 		}
 
@@ -295,24 +295,24 @@ namespace ImageResizing
 		{
 			try
 			{
-				if (ComboBoxHelper.GetSelectedIndex(this.PercentageComboBox) == EmbeddedResourceOne.GetInt(168))
+				if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(168))
 				{
 					if ((object)this.CustomScaleTextBox != null)
 					{
-						ControlEnabler.SetIsEnabled(this.CustomScaleTextBox, EmbeddedResourceOne.GetInt(172) != 0);
+						this.CustomScaleTextBox.IsEnabled = EmbeddedResourceOne.GetInt(172) != 0;
 					}
 				}
 				else
 				{
 					if ((object)this.CustomScaleTextBox != null)
 					{
-						ControlEnabler.SetIsEnabled(this.CustomScaleTextBox, EmbeddedResourceOne.GetInt(176) != 0);
+						this.CustomScaleTextBox.IsEnabled = EmbeddedResourceOne.GetInt(176) != 0;
 					}
 				}
 			}
 			catch (System.Exception exception)
 			{
-				LabelWriter.SetContent(this.StatusLabel, EmbeddedResourceTwo.GetString(32));
+				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(32);
 			}
 		}
 
@@ -325,7 +325,7 @@ namespace ImageResizing
 				return;
 			}
 			this.contentLoaded = EmbeddedResourceOne.GetInt(180) != 0;
-			System.Windows.Application.LoadComponent(this, UriFactory.Create(EmbeddedResourceTwo.GetString(176), System.UriKind.Relative));
+			System.Windows.Application.LoadComponent(this, new System.Uri(EmbeddedResourceTwo.GetString(176), System.UriKind.Relative));
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
@@ -343,13 +343,13 @@ namespace ImageResizing
 				case 2:
 				{
 					this.BrowseButton = (System.Windows.Controls.Button)target;
-					ButtonEventBinder.AddClick(this.BrowseButton, new System.Windows.RoutedEventHandler(this.buttonBrowse_Click));
+					this.BrowseButton.Click += new System.Windows.RoutedEventHandler(this.buttonBrowse_Click);
 					return;
 				}
 				case 3:
 				{
 					this.ConvertButton = (System.Windows.Controls.Button)target;
-					ButtonEventBinder.AddClick(this.ConvertButton, new System.Windows.RoutedEventHandler(this.buttonConvert_Click));
+					this.ConvertButton.Click += new System.Windows.RoutedEventHandler(this.buttonConvert_Click);
 					return;
 				}
 				case 4:
@@ -410,19 +410,19 @@ namespace ImageResizing
 				case 15:
 				{
 					this.PercentageRadio = (System.Windows.Controls.RadioButton)target;
-					RadioEventBinder.AddChecked(this.PercentageRadio, new System.Windows.RoutedEventHandler(this.radioPercentage_Checked));
+					this.PercentageRadio.Checked += new System.Windows.RoutedEventHandler(this.radioPercentage_Checked);
 					return;
 				}
 				case 16:
 				{
 					this.PixelsRadio = (System.Windows.Controls.RadioButton)target;
-					RadioEventBinder.AddChecked(this.PixelsRadio, new System.Windows.RoutedEventHandler(this.radioPixels_Checked));
+					this.PixelsRadio.Checked += new System.Windows.RoutedEventHandler(this.radioPixels_Checked);
 					return;
 				}
 				case 17:
 				{
 					this.PercentageComboBox = (System.Windows.Controls.ComboBox)target;
-					SelectionEventBinder.AddSelectionChanged(this.PercentageComboBox, new System.Windows.Controls.SelectionChangedEventHandler(this.comboBoxPercentage_SelectionChanged));
+					this.PercentageComboBox.SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(this.comboBoxPercentage_SelectionChanged);
 					return;
 				}
 				case 18:
@@ -504,7 +504,7 @@ namespace SK_Image_Resizer.Properties
 	[System.CodeDom.Compiler.GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "14.0.0.0")]
 	internal sealed class Settings : System.Configuration.ApplicationSettingsBase
 	{
-		private static SK_Image_Resizer.Properties.Settings defaultInstance = (SK_Image_Resizer.Properties.Settings)ImageResizing.SettingsFactory.Synchronized(ImageResizing.SettingsLoader.Create());
+		private static SK_Image_Resizer.Properties.Settings defaultInstance = (SK_Image_Resizer.Properties.Settings)System.Configuration.SettingsBase.Synchronized(new SK_Image_Resizer.Properties.Settings());
 
 		public static SK_Image_Resizer.Properties.Settings Default
 		{
