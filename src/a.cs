@@ -90,28 +90,28 @@ namespace ImageResizing
 		{
 			try
 			{
-				int item = source.Width;
-				int item1 = source.Height;
-				float width = (float)maxWidth / (float)item;
-				float item2 = (float)maxHeight / (float)item1;
-				float single = System.Math.Min(width, item2);
-				int num = (int)((float)item * single);
-				int item3 = (int)((float)item1 * single);
-				System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(num, item3, (System.Drawing.Imaging.PixelFormat)EmbeddedResourceOne.GetInt(4));
+				int sourceWidth = source.Width;
+				int sourceHeight = source.Height;
+				float widthRatio = (float)maxWidth / (float)sourceWidth;
+				float heightRatio = (float)maxHeight / (float)sourceHeight;
+				float ratio = System.Math.Min(widthRatio, heightRatio);
+				int newWidth = (int)((float)sourceWidth * ratio);
+				int newHeight = (int)((float)sourceHeight * ratio);
+				System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(newWidth, newHeight, (System.Drawing.Imaging.PixelFormat)EmbeddedResourceOne.GetInt(4));
 				using (System.Drawing.Graphics graphic = System.Drawing.Graphics.FromImage(bitmap))
 				{
 					graphic.CompositingQuality = (System.Drawing.Drawing2D.CompositingQuality)EmbeddedResourceOne.GetInt(8);
 					graphic.InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)EmbeddedResourceOne.GetInt(12);
 					graphic.SmoothingMode = (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResourceOne.GetInt(16);
-					graphic.DrawImage(source, EmbeddedResourceOne.GetInt(20), EmbeddedResourceOne.GetInt(24), num, item3);
+					graphic.DrawImage(source, EmbeddedResourceOne.GetInt(20), EmbeddedResourceOne.GetInt(24), newWidth, newHeight);
 				}
 				System.Drawing.Imaging.ImageCodecInfo imageCodecInfo = this.GetEncoder(System.Drawing.Imaging.ImageFormat.Jpeg);
 				System.Drawing.Imaging.Encoder quality = System.Drawing.Imaging.Encoder.Quality;
-				System.Drawing.Imaging.EncoderParameters encoderParameter = new System.Drawing.Imaging.EncoderParameters(EmbeddedResourceOne.GetInt(28));
-				System.Drawing.Imaging.EncoderParameter encoderParameter1 = new System.Drawing.Imaging.EncoderParameter(quality, qualityLevel);
-				encoderParameter.Param[EmbeddedResourceOne.GetInt(32)] = encoderParameter1;
-				bitmap.Save(targetPath, imageCodecInfo, encoderParameter);
-				encoderParameter.Dispose();
+				System.Drawing.Imaging.EncoderParameters encoderParameters = new System.Drawing.Imaging.EncoderParameters(EmbeddedResourceOne.GetInt(28));
+				System.Drawing.Imaging.EncoderParameter qualityParameter = new System.Drawing.Imaging.EncoderParameter(quality, qualityLevel);
+				encoderParameters.Param[EmbeddedResourceOne.GetInt(32)] = qualityParameter;
+				bitmap.Save(targetPath, imageCodecInfo, encoderParameters);
+				encoderParameters.Dispose();
 				bitmap.Dispose();
 			}
 			catch (System.Exception exception)
@@ -132,65 +132,65 @@ namespace ImageResizing
 			{
 				for (int count = this.selectedFiles.Length, i = EmbeddedResourceOne.GetInt(52); count != 0 && i != count; i = i + EmbeddedResourceOne.GetInt(128))
 				{
-					string str = System.IO.Path.GetFullPath(this.selectedFiles[i]);
-					string str1 = string.Concat(System.IO.Path.GetFileNameWithoutExtension(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(91));
-					string path = System.IO.Path.GetFullPath(string.Concat(System.IO.Path.GetDirectoryName(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(116), str1));
-					System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(str);
+					string sourcePath = System.IO.Path.GetFullPath(this.selectedFiles[i]);
+					string targetName = string.Concat(System.IO.Path.GetFileNameWithoutExtension(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(91));
+					string targetPath = System.IO.Path.GetFullPath(string.Concat(System.IO.Path.GetDirectoryName(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(116), targetName));
+					System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(sourcePath);
 					System.Nullable<bool> collection = this.PixelsRadio.IsChecked;
-					int pm;
-					int nm;
+					int maxHeight;
+					int maxWidth;
 					if (!collection.GetValueOrDefault())
 					{
-						int num = EmbeddedResourceOne.GetInt(56);
+						int percent = EmbeddedResourceOne.GetInt(56);
 						if (this.PercentageComboBox.SelectedIndex == 0)
 						{
-							num = EmbeddedResourceOne.GetInt(60);
+							percent = EmbeddedResourceOne.GetInt(60);
 						}
 						else
 						{
 							if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(64))
 							{
-								num = EmbeddedResourceOne.GetInt(68);
+								percent = EmbeddedResourceOne.GetInt(68);
 							}
 							else
 							{
 								if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(72))
 								{
-									num = EmbeddedResourceOne.GetInt(76);
+									percent = EmbeddedResourceOne.GetInt(76);
 								}
 								else
 								{
 									if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(80))
 									{
-										num = EmbeddedResourceOne.GetInt(84);
+										percent = EmbeddedResourceOne.GetInt(84);
 									}
 									else
 									{
 										if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(88))
 										{
-											num = EmbeddedResourceOne.GetInt(92);
+											percent = EmbeddedResourceOne.GetInt(92);
 										}
 										else
 										{
 											if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(96))
 											{
-												num = EmbeddedResourceOne.GetInt(100);
+												percent = EmbeddedResourceOne.GetInt(100);
 											}
 											else
 											{
 												if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(104))
 												{
-													num = EmbeddedResourceOne.GetInt(108);
+													percent = EmbeddedResourceOne.GetInt(108);
 												}
 												else
 												{
 													if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(112))
 													{
-														num = int.Parse(this.CustomScaleTextBox.Text);
+														percent = int.Parse(this.CustomScaleTextBox.Text);
 													}
 													else
 													{
-														num = EmbeddedResourceOne.GetInt(116);
+														percent = EmbeddedResourceOne.GetInt(116);
 													}
 												}
 											}
@@ -199,15 +199,15 @@ namespace ImageResizing
 								}
 							}
 						}
-						pm = bitmap.Height * num / EmbeddedResourceOne.GetInt(120);
-						nm = bitmap.Width * num / EmbeddedResourceOne.GetInt(124);
+						maxHeight = bitmap.Height * percent / EmbeddedResourceOne.GetInt(120);
+						maxWidth = bitmap.Width * percent / EmbeddedResourceOne.GetInt(124);
 					}
 					else
 					{
-						pm = (int)double.Parse(this.HeightTextBox.Text);
-						nm = (int)double.Parse(this.WidthTextBox.Text);
+						maxHeight = (int)double.Parse(this.HeightTextBox.Text);
+						maxWidth = (int)double.Parse(this.WidthTextBox.Text);
 					}
-					this.SaveResized(bitmap, nm, pm, (int)this.QualitySlider.Value, path);
+					this.SaveResized(bitmap, maxWidth, maxHeight, (int)this.QualitySlider.Value, targetPath);
 					bitmap.Dispose();
 				}
 				System.Diagnostics.Process process = System.Diagnostics.Process.Start(EmbeddedResourceTwo.GetString(119), System.IO.Path.GetDirectoryName(this.selectedFiles[EmbeddedResourceOne.GetInt(132)]));
