@@ -92,11 +92,11 @@ namespace ImageResizing
 			{
 				int sourceWidth = source.Width;
 				int sourceHeight = source.Height;
-				float widthRatio = (float)maxWidth / (float)sourceWidth;
-				float heightRatio = (float)maxHeight / (float)sourceHeight;
+				float widthRatio = (float)maxWidth / sourceWidth;
+				float heightRatio = (float)maxHeight / sourceHeight;
 				float ratio = System.Math.Min(widthRatio, heightRatio);
-				int newWidth = (int)((float)sourceWidth * ratio);
-				int newHeight = (int)((float)sourceHeight * ratio);
+				int newWidth = (int)(sourceWidth * ratio);
+				int newHeight = (int)(sourceHeight * ratio);
 				System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(newWidth, newHeight, (System.Drawing.Imaging.PixelFormat)EmbeddedResourceOne.GetInt(4));
 				using (System.Drawing.Graphics graphic = System.Drawing.Graphics.FromImage(bitmap))
 				{
@@ -106,10 +106,8 @@ namespace ImageResizing
 					graphic.DrawImage(source, EmbeddedResourceOne.GetInt(20), EmbeddedResourceOne.GetInt(24), newWidth, newHeight);
 				}
 				System.Drawing.Imaging.ImageCodecInfo imageCodecInfo = this.GetEncoder(System.Drawing.Imaging.ImageFormat.Jpeg);
-				System.Drawing.Imaging.Encoder quality = System.Drawing.Imaging.Encoder.Quality;
 				System.Drawing.Imaging.EncoderParameters encoderParameters = new System.Drawing.Imaging.EncoderParameters(EmbeddedResourceOne.GetInt(28));
-				System.Drawing.Imaging.EncoderParameter qualityParameter = new System.Drawing.Imaging.EncoderParameter(quality, qualityLevel);
-				encoderParameters.Param[EmbeddedResourceOne.GetInt(32)] = qualityParameter;
+				encoderParameters.Param[EmbeddedResourceOne.GetInt(32)] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, qualityLevel);
 				bitmap.Save(targetPath, imageCodecInfo, encoderParameters);
 				encoderParameters.Dispose();
 				bitmap.Dispose();
@@ -123,7 +121,7 @@ namespace ImageResizing
 
 		private System.Drawing.Imaging.ImageCodecInfo GetEncoder(System.Drawing.Imaging.ImageFormat format)
 		{
-			return System.Linq.Enumerable.SingleOrDefault<System.Drawing.Imaging.ImageCodecInfo>((System.Collections.Generic.IEnumerable<System.Drawing.Imaging.ImageCodecInfo>)System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders(), new System.Func<System.Drawing.Imaging.ImageCodecInfo, bool>((System.Drawing.Imaging.ImageCodecInfo codec) => codec.FormatID == format.Guid));
+			return System.Linq.Enumerable.SingleOrDefault(System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders(), codec => codec.FormatID == format.Guid);
 		}
 
 		private void ConvertImages()
@@ -136,10 +134,9 @@ namespace ImageResizing
 					string targetName = string.Concat(System.IO.Path.GetFileNameWithoutExtension(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(91));
 					string targetPath = System.IO.Path.GetFullPath(string.Concat(System.IO.Path.GetDirectoryName(this.selectedFiles[i]), EmbeddedResourceTwo.GetString(116), targetName));
 					System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(sourcePath);
-					System.Nullable<bool> collection = this.PixelsRadio.IsChecked;
 					int maxHeight;
 					int maxWidth;
-					if (!collection.GetValueOrDefault())
+					if (!this.PixelsRadio.IsChecked.GetValueOrDefault())
 					{
 						int percent = EmbeddedResourceOne.GetInt(56);
 						if (this.PercentageComboBox.SelectedIndex == 0)
@@ -231,8 +228,7 @@ namespace ImageResizing
 			{
 				Microsoft.Win32.OpenFileDialog dialog = new Microsoft.Win32.OpenFileDialog();
 				dialog.Multiselect = true;
-				System.Nullable<bool> result = dialog.ShowDialog(this);
-				if (result.GetValueOrDefault())
+				if (dialog.ShowDialog(this).GetValueOrDefault())
 				{
 					this.selectedFiles = dialog.FileNames;
 					this.SourceTextBox.Text = string.Join("; ", this.selectedFiles);
@@ -249,7 +245,7 @@ namespace ImageResizing
 			try
 			{
 				this.StatusLabel.Content = EmbeddedResourceTwo.GetString(155);
-				object obj = this.Dispatcher.BeginInvoke(new System.Action(this.RunConversion), (System.Windows.Threading.DispatcherPriority)EmbeddedResourceOne.GetInt(136), new object[EmbeddedResourceOne.GetInt(140)]);
+				this.Dispatcher.BeginInvoke(new System.Action(this.RunConversion), (System.Windows.Threading.DispatcherPriority)EmbeddedResourceOne.GetInt(136), new object[EmbeddedResourceOne.GetInt(140)]);
 			}
 			catch (System.Exception exception)
 			{
@@ -263,7 +259,7 @@ namespace ImageResizing
 			{
 				this.WidthTextBox.IsEnabled = EmbeddedResourceOne.GetInt(144) != 0;
 				this.HeightTextBox.IsEnabled = EmbeddedResourceOne.GetInt(148) != 0;
-				if ((object)this.PercentageComboBox != null)
+				if (this.PercentageComboBox != null)
 				{
 					this.PercentageComboBox.IsEnabled = EmbeddedResourceOne.GetInt(152) != 0;
 				}
@@ -280,7 +276,7 @@ namespace ImageResizing
 			{
 				this.WidthTextBox.IsEnabled = EmbeddedResourceOne.GetInt(156) != 0;
 				this.HeightTextBox.IsEnabled = EmbeddedResourceOne.GetInt(160) != 0;
-				if ((object)this.PercentageComboBox != null)
+				if (this.PercentageComboBox != null)
 				{
 					this.PercentageComboBox.IsEnabled = EmbeddedResourceOne.GetInt(164) != 0;
 				}
@@ -297,14 +293,14 @@ namespace ImageResizing
 			{
 				if (this.PercentageComboBox.SelectedIndex == EmbeddedResourceOne.GetInt(168))
 				{
-					if ((object)this.CustomScaleTextBox != null)
+					if (this.CustomScaleTextBox != null)
 					{
 						this.CustomScaleTextBox.IsEnabled = EmbeddedResourceOne.GetInt(172) != 0;
 					}
 				}
 				else
 				{
-					if ((object)this.CustomScaleTextBox != null)
+					if (this.CustomScaleTextBox != null)
 					{
 						this.CustomScaleTextBox.IsEnabled = EmbeddedResourceOne.GetInt(176) != 0;
 					}
